@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -14,6 +15,7 @@ namespace BRAMETIA.CDX_50_Tremor
 		/// plugin folder is installed.
 		/// </summary>
 		public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+		internal new static ManualLogSource Logger;
 
         void Awake()
 		{
